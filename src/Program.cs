@@ -24,7 +24,10 @@ namespace StartApp {
 // Mainprogramm starten
         try {
           Process.Start (myConfig.AppFile);
-        } catch {}
+        } catch (Exception e) {
+          Console.WriteLine ("Exception: " + e.Message + e.InnerException);
+          MessageBox.Show ("Exception: " + e.Message + e.InnerException, "Error!");
+        }
       }
     }
   }
